@@ -1,0 +1,7 @@
+namespace SolvaBex.Core.Interface
+{
+    public interface IMandatory
+    {
+        bool IsRequired { get; set; }
+    }
+}
