@@ -1,4 +1,3 @@
-using SolvaBex.Core.Configuration;
 using System.Xml.Serialization;
 
 namespace SolvaBex.Core.Interface

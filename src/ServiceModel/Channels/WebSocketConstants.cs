@@ -1,5 +1,3 @@
-using SolvaBex.Core.Configuration;
-
 namespace SolvaBex.Core.ServiceModel.Channels
 {
     public enum CompressionAlgorithm
