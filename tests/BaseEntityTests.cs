@@ -34,5 +34,18 @@ namespace Core.Tests
             Assert.Equal(DataRowState.None, document.Header.RowState);
             Assert.Equal(DataRowState.UnChanged, document.Lines[1].RowState);
         }
+
+        [Fact]
+        public void NestedCompositeTakesTheStateOfItsParent()
+        {
+            Folder folder = new Folder { Document = NewDocument(DataRowState.None) };
+
+            folder.MarkAsAdded();
+            Assert.Equal(DataRowState.Added, folder.Document.RowState);
+            Assert.Equal(DataRowState.Added, folder.Document.Header.RowState);
+
+            folder.RowState = DataRowState.Updated;
+            Assert.Equal(DataRowState.Updated, folder.Document.RowState);
+        }
     }
 }

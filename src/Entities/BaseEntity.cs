@@ -285,7 +285,7 @@ namespace SolvaBex.Core.Entities
         {
             if (T != null)
             {
-                m_rowState = state;
+                T.m_rowState = state;
 
                 if (T is ICompositeEntity)
                 {
@@ -648,7 +648,7 @@ namespace SolvaBex.Core.Entities
                 // it is already Added, because None and Updated cannot move to Added and UnChanged
                 // and Removed are excluded. So only the unvalidated default of MarkAsAdded
                 // actually moves children to Added.
-                m_rowState = state;
+                T.m_rowState = state;
 
                 if (T is ICompositeEntity)
                 {
