@@ -36,7 +36,7 @@ namespace SolvaBex.Core.Entities.Collection
         }
 
         /// <summary>
-        /// Removes all off the elements of the current collection
+        /// Empties the collection.
         /// </summary>
         public void RemoveAll()
         {
