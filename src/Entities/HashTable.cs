@@ -113,7 +113,7 @@ namespace SolvaBex.Core.Entities
                 XmlNode child = item.FirstChild;
                 t = ((XmlAttribute)child.Attributes.GetNamedItem("key-type")).Value;
                 a = ((XmlAttribute)child.Attributes.GetNamedItem("key-assembly")).Value;
-                type = Type.GetType(t + ", " + a);
+                type = GetSerializableType(t, a);
 
                 // cache serializer
                 if (serializerCache.ContainsKey(t))
@@ -147,7 +147,7 @@ namespace SolvaBex.Core.Entities
                 child = child.NextSibling;
                 t = ((XmlAttribute)child.Attributes.GetNamedItem("value-type")).Value;
                 a = ((XmlAttribute)child.Attributes.GetNamedItem("value-assembly")).Value;
-                type = Type.GetType(t + ", " + a);
+                type = GetSerializableType(t, a);
 
                 // cache serializer
                 if (serializerCache.ContainsKey(t))
@@ -184,6 +184,19 @@ namespace SolvaBex.Core.Entities
             // cleanup
             serializerCache.Clear();
             serializerCache = null;
+        }
+
+        /// <summary>
+        /// Resolves a key or value type named in the XML. Only simple types, enums and data contracts
+        /// are read, so the XML cannot choose any other loaded type to build.
+        /// </summary>
+        private static Type GetSerializableType(string typeName, string assemblyName)
+        {
+            Type type = Type.GetType(typeName + ", " + assemblyName);
+            if (type != null && Type.GetTypeCode(type) == TypeCode.Object && type != typeof(Guid) && type != typeof(TimeSpan)
+                && !type.IsDefined(typeof(DataContractAttribute), false))
+                throw new SerializationException("Type " + typeName + " is not read from a HashTable.");
+            return type;
         }
 
         /// <summary>
