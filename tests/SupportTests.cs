@@ -77,6 +77,7 @@ namespace Core.Tests
             Assert.Equal("1", Attribute<StringValueAttribute>(ReadIndicator.Read).StringValue);
             Assert.Equal("Read", Attribute<DescriptionStringValueAttribute>(ReadIndicator.Read).DescriptionStringValue);
             Assert.Equal("00002", Attribute<StringValueAttribute>(CreditTypeCode.BusinessPartner).StringValue);
+            Assert.Equal("WHT Applicable on Selling Expense", Attribute<DescriptionStringValueAttribute>(TaxComponents.WHT_Applicable_ON_Selling_Expense).DescriptionStringValue);
         }
 
         [Fact]
@@ -92,15 +93,17 @@ namespace Core.Tests
             Assert.Equal("Red", values["Color"]);
         }
 
-        [Fact]
-        public void EnumRoundTripsThroughDataContractSerializer()
+        [Theory]
+        [InlineData(CreditTypeCode.BusinessPartner)]
+        [InlineData(RequestTypeCode.WFS_AdjustmentNote)]
+        public void EnumRoundTripsThroughDataContractSerializer(object value)
         {
-            DataContractSerializer serializer = new DataContractSerializer(typeof(CreditTypeCode));
+            DataContractSerializer serializer = new DataContractSerializer(value.GetType());
             MemoryStream stream = new MemoryStream();
-            serializer.WriteObject(stream, CreditTypeCode.BusinessPartner);
+            serializer.WriteObject(stream, value);
             stream.Position = 0;
 
-            Assert.Equal(CreditTypeCode.BusinessPartner, serializer.ReadObject(stream));
+            Assert.Equal(value, serializer.ReadObject(stream));
         }
 
         [Theory]

@@ -34,7 +34,7 @@ namespace SolvaBex.Core.Enum
         /// </summary>
         [System.Runtime.Serialization.EnumMember]
         [StringValue("Subsidy")]
-        [DescriptionStringValue("Subisdy")]
+        [DescriptionStringValue("Subsidy")]
         Subsidy = 3,
         /// <summary>
         /// Charge

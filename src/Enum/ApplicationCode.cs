@@ -3,9 +3,9 @@ using SolvaBex.Core.Attribute;
 namespace SolvaBex.Core.Enum
 {
     /// <summary>
-    ///AddressTemplateTypes
+    ///ApplicationCode
     /// </summary>
-    [System.Runtime.Serialization.DataContract(Namespace = "http://SolvaBex.Core.Enum", Name = "AddressTemplateTypes")]
+    [System.Runtime.Serialization.DataContract(Namespace = "http://SolvaBex.Core.Enum", Name = "ApplicationCode")]
     public enum ApplicationCode
     {
         /// <summary>

@@ -503,6 +503,7 @@ namespace SolvaBex.Core.Enum
 
         [DBValue("239")]
         [EnumDisplayName("WFS - Adjustment Note")]
+        [EnumMember]
         [StringValue("239")]
         [DescriptionStringValue("WFS - Adjustment Note")]
         WFS_AdjustmentNote = 272,

@@ -126,13 +126,11 @@ namespace SolvaBex.Core.Enum
         ComissionCantbeGreaterThanNFA = 14,
 
         /// <summary>
-        /// Validation failure when any single charge exceeds NFA. The localized text differs from
-        /// StringValue, so code reading one attribute will show a different message than code
-        /// reading the other.
+        /// Validation failure when any single charge exceeds NFA.
         /// </summary>
         [EnumMember()]
         [StringValue("One or More Charges are greater than NFA, Can't be greater than NFA")]
-        [LocalizeStringValue("One or More Charges are greater than NFA,Commission Can't be greater than NFA")]
+        [LocalizeStringValue("One or More Charges are greater than NFA, Can't be greater than NFA")]
         ChagresCantbeGreaterThanNFA = 15,
 
         /// <summary>

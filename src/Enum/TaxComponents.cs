@@ -157,7 +157,7 @@ namespace SolvaBex.Core.Enum
         /// </summary>
         [EnumMember]
         [StringValue("00052")]
-        [DescriptionStringValue("Selling Expense Tax")]
+        [DescriptionStringValue("WHT Applicable on Selling Expense")]
         WHT_Applicable_ON_Selling_Expense = 18,
 
         /// <summary>
