@@ -544,7 +544,7 @@ namespace SolvaBex.Core.Entities
                 PropertyInfo[] pi = T.GetType().GetProperties();
                 for (int i = 0; i < pi.Length; i++)
                 {
-                    PropertyInfo p_Item = (PropertyInfo)pi.GetValue(i);
+                    PropertyInfo p_Item = pi[i];
 
                     try
                     {
