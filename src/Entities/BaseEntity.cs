@@ -145,10 +145,10 @@ namespace SolvaBex.Core.Entities
             }
         }
 
-        private bool HasChanges(BaseEntity T)
+        private bool HasChanges(BaseEntity entity)
         {
             // A null child counts as unchanged.
-            if (T == null)
+            if (entity == null)
             {
                 return false;
             }
@@ -156,20 +156,20 @@ namespace SolvaBex.Core.Entities
             // Added, Updated and Removed count as pending changes, while None and UnChanged do
             // not. An entity that is also composite returns here before its children are
             // inspected.
-            if (T is IEntity && T.RowState != DataRowState.None && T.RowState != DataRowState.UnChanged)
+            if (entity is IEntity && entity.RowState != DataRowState.None && entity.RowState != DataRowState.UnChanged)
             {
                 return true;
             }
 
-            if (T is ICompositeEntity)
+            if (entity is ICompositeEntity)
             {
-                foreach (PropertyInfo p_Item in T.GetType().GetProperties())
+                foreach (PropertyInfo p_Item in entity.GetType().GetProperties())
                 {
                     // Only properties that are both readable and writable are searched. Children
                     // held in read-only properties are not checked for changes.
                     if (p_Item.CanRead && p_Item.CanWrite)
                     {
-                        object p_Value = p_Item.GetValue(T, null);
+                        object p_Value = p_Item.GetValue(entity, null);
 
                         if (p_Value != null)
                         {
@@ -281,18 +281,18 @@ namespace SolvaBex.Core.Entities
             return true;
         }
 
-        private void SetState(BaseEntity T, DataRowState state)
+        private void SetState(BaseEntity entity, DataRowState state)
         {
-            if (T != null)
+            if (entity != null)
             {
-                T.m_rowState = state;
+                entity.m_rowState = state;
 
-                if (T is ICompositeEntity)
+                if (entity is ICompositeEntity)
                 {
-                    foreach (PropertyInfo p_Item in T.GetType().GetProperties())
+                    foreach (PropertyInfo p_Item in entity.GetType().GetProperties())
                     {
 
-                        object p_Value = p_Item.GetValue(T, null);
+                        object p_Value = p_Item.GetValue(entity, null);
 
                         if (p_Value != null)
                         {
@@ -305,13 +305,13 @@ namespace SolvaBex.Core.Entities
                             }
                             else if (p_Value is IEntity)
                             {
-                                BaseEntity T1 = p_Value as BaseEntity;
+                                BaseEntity child = p_Value as BaseEntity;
 
-                                if (IsRowStateValidToApply(T1.RowState, state))
+                                if (IsRowStateValidToApply(child.RowState, state))
                                 {
                                     // Assigning through the setter makes the child cascade the
                                     // state to its own children in turn.
-                                    T1.RowState = state;
+                                    child.RowState = state;
                                 }
                             }
                             else if (p_Value is IEntityCollection)
@@ -322,10 +322,10 @@ namespace SolvaBex.Core.Entities
                                 {
                                     if (p_Entity is IEntity)
                                     {
-                                        BaseEntity T1 = p_Entity as BaseEntity;
-                                        if (IsRowStateValidToApply(T1.RowState, state))
+                                        BaseEntity child = p_Entity as BaseEntity;
+                                        if (IsRowStateValidToApply(child.RowState, state))
                                         {
-                                            T1.RowState = state;
+                                            child.RowState = state;
                                         }
                                     }
                                 }
@@ -336,33 +336,33 @@ namespace SolvaBex.Core.Entities
             }
         }
 
-        private void SetProperty(BaseEntity T, String PropertyName, object value)
+        private void SetProperty(BaseEntity entity, String PropertyName, object value)
         {
-            if (T == null)
+            if (entity == null)
             {
                 return;
             }
-            if (T is IEntity && !(T is ICompositeEntity))
+            if (entity is IEntity && !(entity is ICompositeEntity))
             {
                 // Setup records of these kinds that are UnChanged are neither written nor searched
                 // for nested records. The call returns with the value not applied.
-                if (T is ISetupMultiCompany || T is ISetupMultilingual)
+                if (entity is ISetupMultiCompany || entity is ISetupMultilingual)
                 {
-                    if (T.RowState == DataRowState.UnChanged)
+                    if (entity.RowState == DataRowState.UnChanged)
                     {
                         return;
                     }
                 }
-                foreach (PropertyInfo p_Item in T.GetType().GetProperties())
+                foreach (PropertyInfo p_Item in entity.GetType().GetProperties())
                 {
-                    p_Item.GetValue(T, null);
+                    p_Item.GetValue(entity, null);
 
                     // The name match is exact and case-sensitive. On a leaf record only the first
                     // match is set. If nothing matches, the search falls through to nested records
                     // below.
                     if (p_Item.Name == PropertyName)
                     {
-                        p_Item.SetValue(T, value, null);
+                        p_Item.SetValue(entity, value, null);
                         return;
                     }
                 }
@@ -371,9 +371,9 @@ namespace SolvaBex.Core.Entities
             // Unlike a leaf, a composite passes the value to every nested record and every
             // collection item. So all matches in the tree get it, not just the first. A value of
             // the wrong type makes SetValue throw.
-            foreach (PropertyInfo p_Item in T.GetType().GetProperties())
+            foreach (PropertyInfo p_Item in entity.GetType().GetProperties())
             {
-                object p_Value = p_Item.GetValue(T, null);
+                object p_Value = p_Item.GetValue(entity, null);
 
                 if (p_Value is ICompositeEntity)
                 {
@@ -409,22 +409,22 @@ namespace SolvaBex.Core.Entities
             return GetProperty(this, PropertyName);
         }
 
-        private object GetProperty(BaseEntity T, String PropertyName)
+        private object GetProperty(BaseEntity entity, String PropertyName)
         {
             object value = null;
-            if (T == null)
+            if (entity == null)
             {
                 return null;
             }
-            if (T is IEntity && !(T is ICompositeEntity))
+            if (entity is IEntity && !(entity is ICompositeEntity))
             {
-                foreach (PropertyInfo p_Item in T.GetType().GetProperties())
+                foreach (PropertyInfo p_Item in entity.GetType().GetProperties())
                 {
-                    p_Item.GetValue(T, null);
+                    p_Item.GetValue(entity, null);
 
                     if (p_Item.Name == PropertyName)
                     {
-                        return p_Item.GetValue(T, null);
+                        return p_Item.GetValue(entity, null);
                     }
                 }
             }
@@ -432,9 +432,9 @@ namespace SolvaBex.Core.Entities
             // Depth-first search in the order GetProperties returns, which .NET does not
             // guarantee. A matching property whose value is null counts as not found, so the
             // search moves on and may return a later match or null.
-            foreach (PropertyInfo p_Item in T.GetType().GetProperties())
+            foreach (PropertyInfo p_Item in entity.GetType().GetProperties())
             {
-                object p_Value = p_Item.GetValue(T, null);
+                object p_Value = p_Item.GetValue(entity, null);
 
                 if (p_Value is ICompositeEntity)
                 {
@@ -529,19 +529,19 @@ namespace SolvaBex.Core.Entities
             return ToString(this);
         }
 
-        private string ToString(BaseEntity T)
+        private string ToString(BaseEntity entity)
         {
             StringBuilder sb = new StringBuilder();
 
             // A null record contributes an empty string, so missing children leave no gap in the
             // result.
-            if (T == null)
+            if (entity == null)
             {
                 return string.Empty;
             }
-            if (T is IEntity && !(T is ICompositeEntity))
+            if (entity is IEntity && !(entity is ICompositeEntity))
             {
-                PropertyInfo[] pi = T.GetType().GetProperties();
+                PropertyInfo[] pi = entity.GetType().GetProperties();
                 for (int i = 0; i < pi.Length; i++)
                 {
                     PropertyInfo p_Item = pi[i];
@@ -559,7 +559,7 @@ namespace SolvaBex.Core.Entities
                                 // far remain.
                                 if (p_Obj is KeyField)
                                 {
-                                    sb.Append(p_Item.GetValue(T, null));
+                                    sb.Append(p_Item.GetValue(entity, null));
                                 }
                             }
                         }
@@ -571,9 +571,9 @@ namespace SolvaBex.Core.Entities
                 return sb.ToString();
             }
 
-            foreach (PropertyInfo p_Item in T.GetType().GetProperties())
+            foreach (PropertyInfo p_Item in entity.GetType().GetProperties())
             {
-                object p_Value = p_Item.GetValue(T, null);
+                object p_Value = p_Item.GetValue(entity, null);
                 if (p_Value != null)
                 {
                     if (p_Value is ICompositeEntity)
@@ -638,24 +638,24 @@ namespace SolvaBex.Core.Entities
         /// <summary>
         /// Sets RowState of all sub Entities
         /// </summary>
-        /// <param name="T">Entity to change</param>
+        /// <param name="entity">Entity to change</param>
         /// <param name="state">New State</param>
-        private void SetStateForDataHolders(BaseEntity T, DataRowState state, bool p_ValidateBeforeAssignment = true)
+        private void SetStateForDataHolders(BaseEntity entity, DataRowState state, bool p_ValidateBeforeAssignment = true)
         {
-            if (T != null)
+            if (entity != null)
             {
                 // With validation on and Added as the target, a child passes both checks only when
                 // it is already Added, because None and Updated cannot move to Added and UnChanged
                 // and Removed are excluded. So only the unvalidated default of MarkAsAdded
                 // actually moves children to Added.
-                T.m_rowState = state;
+                entity.m_rowState = state;
 
-                if (T is ICompositeEntity)
+                if (entity is ICompositeEntity)
                 {
-                    foreach (PropertyInfo p_Item in T.GetType().GetProperties())
+                    foreach (PropertyInfo p_Item in entity.GetType().GetProperties())
                     {
 
-                        object p_Value = p_Item.GetValue(T, null);
+                        object p_Value = p_Item.GetValue(entity, null);
 
                         if (p_Value != null)
                         {
@@ -665,24 +665,24 @@ namespace SolvaBex.Core.Entities
                             }
                             else if (p_Value is IEntity)
                             {
-                                BaseEntity T1 = p_Value as BaseEntity;
+                                BaseEntity child = p_Value as BaseEntity;
 
                                 if (p_ValidateBeforeAssignment)
                                 {
 
-                                    if (IsRowStateValidToApply(T1.RowState, state))
+                                    if (IsRowStateValidToApply(child.RowState, state))
                                     {
-                                        if (T1.RowState != DataRowState.UnChanged && T1.RowState != DataRowState.Removed)
+                                        if (child.RowState != DataRowState.UnChanged && child.RowState != DataRowState.Removed)
                                         {
-                                            T1.RowState = state;
+                                            child.RowState = state;
                                         }
                                     }
                                 }
                                 else
                                 {
-                                    if (T1.RowState != DataRowState.UnChanged && T1.RowState != DataRowState.Removed)
+                                    if (child.RowState != DataRowState.UnChanged && child.RowState != DataRowState.Removed)
                                     {
-                                        T1.RowState = state;
+                                        child.RowState = state;
                                     }
                                 }
                             }
@@ -695,23 +695,23 @@ namespace SolvaBex.Core.Entities
                                     // composite but not IEntity.
                                     if (p_Entity is IEntity)
                                     {
-                                        BaseEntity T1 = p_Entity as BaseEntity;
+                                        BaseEntity child = p_Entity as BaseEntity;
 
                                         if (p_ValidateBeforeAssignment)
                                         {
-                                            if (IsRowStateValidToApply(T1.RowState, state))
+                                            if (IsRowStateValidToApply(child.RowState, state))
                                             {
-                                                if (T1.RowState != DataRowState.UnChanged && T1.RowState != DataRowState.Removed)
+                                                if (child.RowState != DataRowState.UnChanged && child.RowState != DataRowState.Removed)
                                                 {
-                                                    T1.RowState = state;
+                                                    child.RowState = state;
                                                 }
                                             }
                                         }
                                         else
                                         {
-                                            if (T1.RowState != DataRowState.UnChanged && T1.RowState != DataRowState.Removed)
+                                            if (child.RowState != DataRowState.UnChanged && child.RowState != DataRowState.Removed)
                                             {
-                                                T1.RowState = state;
+                                                child.RowState = state;
                                             }
                                             else
                                             {
@@ -720,16 +720,16 @@ namespace SolvaBex.Core.Entities
                                                 // item that is also a composite is still moved to
                                                 // the new state and its own children are walked. A
                                                 // Removed item is left alone.
-                                                if (T1 is ICompositeEntity)
+                                                if (child is ICompositeEntity)
                                                 {
-                                                    if (T1.RowState == DataRowState.UnChanged)
+                                                    if (child.RowState == DataRowState.UnChanged)
                                                     {
                                                         // The RowState setter already cascades through
                                                         // SetState with the transition table. The call below
                                                         // then walks the same children again under the
                                                         // unvalidated data-holder rules.
-                                                        T1.RowState = state;
-                                                        SetStateForDataHolders(T1, state, p_ValidateBeforeAssignment);
+                                                        child.RowState = state;
+                                                        SetStateForDataHolders(child, state, p_ValidateBeforeAssignment);
                                                     }
                                                 }
                                             }
