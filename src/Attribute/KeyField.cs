@@ -10,7 +10,7 @@ namespace SolvaBex.Core.Attribute
         /// <summary>
         /// Stays false unless IsIdentity is set in the attribute usage.
         /// </summary>
-        private bool m_identify;
+        private bool m_isIdentity;
         public KeyField(string columnName) : base(columnName)
         {
         }
@@ -18,11 +18,11 @@ namespace SolvaBex.Core.Attribute
         {
             get
             {
-                return m_identify;
+                return m_isIdentity;
             }
             set
             {
-                m_identify = value;
+                m_isIdentity = value;
             }
         }
     }
