@@ -14,7 +14,7 @@ namespace SolvaBex.Core.Entities
     public class HashTable : Hashtable, IXmlSerializable
     {
         //-----------------------------------------------------------------------
-        #region Construor
+        #region Constructors
 
         public HashTable() : base()
         {
@@ -84,7 +84,7 @@ namespace SolvaBex.Core.Entities
         }
 
         /// <summary>
-        /// Deserialzes the object from XML
+        /// Deserializes the object from XML
         /// </summary>
         void IXmlSerializable.ReadXml(XmlReader reader)
         {
@@ -111,8 +111,8 @@ namespace SolvaBex.Core.Entities
 
                 // key child
                 XmlNode child = item.FirstChild;
-                t = ((XmlAttribute)child.Attributes.GetNamedItem("key-type")).Value;
-                a = ((XmlAttribute)child.Attributes.GetNamedItem("key-assembly")).Value;
+                t = child.Attributes.GetNamedItem("key-type").Value;
+                a = child.Attributes.GetNamedItem("key-assembly").Value;
                 type = GetSerializableType(t, a);
 
                 // cache serializer
@@ -145,8 +145,8 @@ namespace SolvaBex.Core.Entities
 
                 // value child
                 child = child.NextSibling;
-                t = ((XmlAttribute)child.Attributes.GetNamedItem("value-type")).Value;
-                a = ((XmlAttribute)child.Attributes.GetNamedItem("value-assembly")).Value;
+                t = child.Attributes.GetNamedItem("value-type").Value;
+                a = child.Attributes.GetNamedItem("value-assembly").Value;
                 type = GetSerializableType(t, a);
 
                 // cache serializer
@@ -171,8 +171,8 @@ namespace SolvaBex.Core.Entities
                             doc.Save(sw);
                             ms.Position = 0;
                             v = s.ReadObject(ms);
-                        };
-                    };
+                        }
+                    }
                 }
                 s = null;
 
